@@ -83,16 +83,14 @@ namespace Obsalin
         }
 
         /// <summary>
-        /// Picks k in 30..219 and subtracts it from each channel. The Min never limits, since a
-        /// channel minus k is at most 225. Abs turns a negative result back upward: R 20 with k 100
-        /// gives 80.
+        /// Picks k in 30..219 and subtracts it from each channel, floored at 0.
         /// </summary>
         public static Color GetDarkerColor(Color color)
         {
             var k = new Random(Guid.NewGuid().GetHashCode()).Next(30, 220);
-            int newR = Math.Abs(Math.Min(color.R - k, 255));
-            int newG = Math.Abs(Math.Min(color.G - k, 255));
-            int newB = Math.Abs(Math.Min(color.B - k, 255));
+            int newR = Math.Max(color.R - k, 0);
+            int newG = Math.Max(color.G - k, 0);
+            int newB = Math.Max(color.B - k, 0);
             return Color.FromArgb(newR, newG, newB);
         }
 
