@@ -30,11 +30,11 @@ namespace Obsalin
       if (ib.Result == InputBoxResult.OK)
       {
         //输入值
-        var uer = ib.Items["Username"];
+        var username = ib.Items["Username"];
         // Items are looked up by the captions given to InputBoxItem above, so renaming a caption
         // means changing it here too.
         var psw = ib.Items["Password"];
-        ShowInfoDialog(uer + " -- " + psw);
+        ShowInfoDialog(username + " -- " + psw);
       }
 
     }
