@@ -63,8 +63,7 @@ namespace Obsalin
         /// </summary>
         public void SaveToConfig(Color color)
         {
-            string scolor = StringHelper.ConvertColorToString(color);
-            App.Cfg.Theme = scolor;
+            App.Cfg.Theme = StringHelper.ConvertColorToString(color);
             App.SaveConfigToJson();
         }
 
