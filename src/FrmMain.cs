@@ -61,7 +61,7 @@ namespace Obsalin
             // LblLogo
             // 
             this.LblLogo.Font = new System.Drawing.Font("Segoe UI", 18F, System.Drawing.FontStyle.Bold);
-            this.LblLogo.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(80)))), ((int)(((byte)(160)))), ((int)(((byte)(255)))));
+            this.LblLogo.ForeColor = System.Drawing.Color.FromArgb(80, 160, 255);
             this.LblLogo.Location = new System.Drawing.Point(12, 8);
             this.LblLogo.Name = "LblLogo";
             this.LblLogo.Size = new System.Drawing.Size(300, 35);
